@@ -50,22 +50,21 @@ public static class Host
 			ball.bomb = new GameObject("bomb").transform;
 			ball.bomb2 = new GameObject("bomb2").transform;
 		}
+		Host.Send("Start");
+	}
+
+	private static void Send(string message)
+	{
 		foreach (GameObject gameObject in GameObject.scene.ToArray())
 		{
-			gameObject.SendMessage("Start");
+			gameObject.SendMessage(message);
 		}
 	}
 
 	public static void Frame()
 	{
-		foreach (GameObject gameObject in GameObject.scene.ToArray())
-		{
-			gameObject.SendMessage("Update");
-		}
-		foreach (GameObject gameObject in GameObject.scene.ToArray())
-		{
-			gameObject.SendMessage("OnGUI");
-		}
+		Host.Send("Update");
+		Host.Send("OnGUI");
 		GUI.click = null;
 		string level = Application.levelToLoad;
 		Application.levelToLoad = null;
