@@ -59,23 +59,23 @@ public class Ball : MonoBehaviour
 		}
 		// Every collision resets speed to 10 units per second, so bounces never gain or lose
 		// energy; a zero velocity stays zero.
-		this.GetComponent<Rigidbody>().velocity = this.GetComponent<Rigidbody>().velocity.normalized * (float)10;
+		this.GetComponent<Rigidbody>().velocity = this.GetComponent<Rigidbody>().velocity.normalized * 10;
 		// A nearly flat path would bounce sideways for a long time, so a vertical component under
 		// 3 is tripled, e.g. y=2 becomes 6.
-		if (Mathf.Abs(this.GetComponent<Rigidbody>().velocity.y) < (float)3)
+		if (Mathf.Abs(this.GetComponent<Rigidbody>().velocity.y) < 3)
 		{
-			float boostedY = this.GetComponent<Rigidbody>().velocity.y * (float)3;
+			float boostedY = this.GetComponent<Rigidbody>().velocity.y * 3;
 			Vector3 velocity = this.GetComponent<Rigidbody>().velocity;
 			velocity.y = boostedY;
 			this.GetComponent<Rigidbody>().velocity = velocity;
 		}
 		// The same tripling applies to a near-vertical path; boosted values are not renormalized,
 		// so speed can briefly exceed 10.
-		if (!(Mathf.Abs(this.GetComponent<Rigidbody>().velocity.x) < (float)3))
+		if (!(Mathf.Abs(this.GetComponent<Rigidbody>().velocity.x) < 3))
 		{
 			return;
 		}
-		float boostedX = this.GetComponent<Rigidbody>().velocity.x * (float)3;
+		float boostedX = this.GetComponent<Rigidbody>().velocity.x * 3;
 		Vector3 velocity2 = this.GetComponent<Rigidbody>().velocity;
 		velocity2.x = boostedX;
 		this.GetComponent<Rigidbody>().velocity = velocity2;

@@ -27,7 +27,7 @@ public class ScoreSystem : MonoBehaviour
 	public virtual void OnGUI()
 	{
 		// Drawn every GUI pass in a fixed 100x100 box at the top-left corner.
-		GUI.Label(new Rect((float)10, (float)10, (float)100, (float)100), RuntimeServices.op_Addition("Score: ", this.score));
+		GUI.Label(new Rect(10, 10, 100, 100), RuntimeServices.op_Addition("Score: ", this.score));
 	}
 
 	public virtual void Main()

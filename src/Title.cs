@@ -18,17 +18,17 @@ public class Title : MonoBehaviour
 	{
 		// Buttons are 200 wide and offset by half that to center horizontally; the second sits
 		// directly below the first.
-		if (GUI.Button(new Rect((float)(Screen.width / 2 - 100), (float)(Screen.height / 2 - 50), (float)200, (float)50), "Start Game"))
+		if (GUI.Button(new Rect(Screen.width / 2 - 100, Screen.height / 2 - 50, 200, 50), "Start Game"))
 		{
 			Application.LoadLevel("stageselect");
 		}
-		if (GUI.Button(new Rect((float)(Screen.width / 2 - 100), (float)(Screen.height / 2), (float)200, (float)50), "End Game"))
+		if (GUI.Button(new Rect(Screen.width / 2 - 100, Screen.height / 2, 200, 50), "End Game"))
 		{
 			Application.Quit();
 		}
 		// Spawns the assigned effect at this object's position each time the button is pressed,
 		// with no limit.
-		if (!GUI.Button(new Rect((float)20, (float)20, (float)85, (float)30), "起爆スイッチ"))
+		if (!GUI.Button(new Rect(20, 20, 85, 30), "起爆スイッチ"))
 		{
 			return;
 		}

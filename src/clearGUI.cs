@@ -14,12 +14,12 @@ public class clearGUI : MonoBehaviour
 
 	public virtual void OnGUI()
 	{
-		if (GUI.Button(new Rect((float)(Screen.width / 2 - 100), (float)(Screen.height / 2 - 50), (float)200, (float)50), "Title"))
+		if (GUI.Button(new Rect(Screen.width / 2 - 100, Screen.height / 2 - 50, 200, 50), "Title"))
 		{
 			Application.LoadLevel("title");
 		}
 		// Stacked under the Title button using the same centered 200x50 layout.
-		if (GUI.Button(new Rect((float)(Screen.width / 2 - 100), (float)(Screen.height / 2), (float)200, (float)50), "tweet"))
+		if (GUI.Button(new Rect(Screen.width / 2 - 100, Screen.height / 2, 200, 50), "tweet"))
 		{
 			// The share link is a prebuilt, percent-encoded query string; edit text or hashtags
 			// only in encoded form.

@@ -16,38 +16,38 @@ public class stageselect : MonoBehaviour
 	{
 		// Buttons sit on a 100-pixel grid starting at (20,20), with rows grouped by difficulty
 		// label.
-		if (GUI.Button(new Rect((float)20, (float)20, (float)100, (float)50), "heart?(easy)"))
+		if (GUI.Button(new Rect(20, 20, 100, 50), "heart?(easy)"))
 		{
 			// Each string must match a scene name included in the build, or loading fails at
 			// runtime.
 			Application.LoadLevel("heart");
 		}
-		if (GUI.Button(new Rect((float)120, (float)20, (float)100, (float)50), "block(easy)"))
+		if (GUI.Button(new Rect(120, 20, 100, 50), "block(easy)"))
 		{
 			Application.LoadLevel("blockclash");
 		}
-		if (GUI.Button(new Rect((float)220, (float)20, (float)100, (float)50), "pigyaa(easy)"))
+		if (GUI.Button(new Rect(220, 20, 100, 50), "pigyaa(easy)"))
 		{
 			Application.LoadLevel("pigyaaaa");
 		}
-		if (GUI.Button(new Rect((float)20, (float)120, (float)100, (float)50), "kabe(normal)"))
+		if (GUI.Button(new Rect(20, 120, 100, 50), "kabe(normal)"))
 		{
 			Application.LoadLevel("kabe");
 		}
-		if (GUI.Button(new Rect((float)120, (float)120, (float)100, (float)50), "kabe1(normal)"))
+		if (GUI.Button(new Rect(120, 120, 100, 50), "kabe1(normal)"))
 		{
 			Application.LoadLevel("kabe1");
 		}
-		if (GUI.Button(new Rect((float)20, (float)220, (float)100, (float)50), "kabe2(hard)"))
+		if (GUI.Button(new Rect(20, 220, 100, 50), "kabe2(hard)"))
 		{
 			Application.LoadLevel("kabe2");
 		}
-		if (GUI.Button(new Rect((float)120, (float)220, (float)100, (float)50), "kabe3(hard)"))
+		if (GUI.Button(new Rect(120, 220, 100, 50), "kabe3(hard)"))
 		{
 			Application.LoadLevel("kabe3");
 		}
 		// Placed at x=300 to leave a gap after the last stage button in this row.
-		if (GUI.Button(new Rect((float)300, (float)220, (float)100, (float)50), "Title"))
+		if (GUI.Button(new Rect(300, 220, 100, 50), "Title"))
 		{
 			Application.LoadLevel("title");
 		}
