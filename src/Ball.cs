@@ -64,9 +64,8 @@ public class Ball : MonoBehaviour
 		// 3 is tripled, e.g. y=2 becomes 6.
 		if (Mathf.Abs(this.GetComponent<Rigidbody>().velocity.y) < 3)
 		{
-			float boostedY = this.GetComponent<Rigidbody>().velocity.y * 3;
 			Vector3 velocity = this.GetComponent<Rigidbody>().velocity;
-			velocity.y = boostedY;
+			velocity.y *= 3;
 			this.GetComponent<Rigidbody>().velocity = velocity;
 		}
 		// The same tripling applies to a near-vertical path; boosted values are not renormalized,
@@ -75,9 +74,8 @@ public class Ball : MonoBehaviour
 		{
 			return;
 		}
-		float boostedX = this.GetComponent<Rigidbody>().velocity.x * 3;
 		Vector3 velocity2 = this.GetComponent<Rigidbody>().velocity;
-		velocity2.x = boostedX;
+		velocity2.x *= 3;
 		this.GetComponent<Rigidbody>().velocity = velocity2;
 	}
 

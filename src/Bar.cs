@@ -11,10 +11,9 @@ public class Bar : MonoBehaviour
 		// plane is at world z=0.
 		mousePosition.z = -Camera.main.transform.position.z;
 		Vector3 worldPoint = Camera.main.ScreenToWorldPoint(mousePosition);
-		float x = worldPoint.x;
 		Vector3 position = this.transform.position;
 		// Only x follows the mouse, so the paddle keeps its height and depth.
-		position.x = x;
+		position.x = worldPoint.x;
 		this.transform.position = position;
 	}
 
