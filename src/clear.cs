@@ -10,10 +10,10 @@ public class clear : MonoBehaviour
 
 	public virtual void Update()
 	{
-		GameObject gameObject = GameObject.Find("Blocks");
+		GameObject blocks = GameObject.Find("Blocks");
 		// The scene must contain an object named "Blocks" whose children are the blocks; otherwise
 		// Find returns null and this throws every frame.
-		if (gameObject.transform.childCount == 0)
+		if (blocks.transform.childCount == 0)
 		{
 			Application.LoadLevel("clear");
 		}
